@@ -11,11 +11,11 @@ namespace LightSwitchApplication
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
-        public AdventureWorks2012_VirtualDBDataService AdventureWorks2012_VirtualDBData
+        public AdventureWorks2012_VirtualDBData AdventureWorks2012_VirtualDBData
         {
             get
             {
-                return Microsoft.LightSwitch.Details.Framework.Base.DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<AdventureWorks2012_VirtualDBDataService>(this, DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData);
+                return Microsoft.LightSwitch.Details.Framework.Base.DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<AdventureWorks2012_VirtualDBData>(this, DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData);
             }
         }
         
@@ -32,7 +32,7 @@ namespace LightSwitchApplication
             /// The backing store for the AdventureWorks2012_VirtualDBData property.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>.Data _AdventureWorks2012_VirtualDBData;
+            private Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data _AdventureWorks2012_VirtualDBData;
             
             /// <summary>
             /// Initializes the DataWorkspace.DetailsClass.PropertySetProperties class.
@@ -77,11 +77,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
-                public Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService> AdventureWorks2012_VirtualDBData
+                public Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData> AdventureWorks2012_VirtualDBData
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>)(this.GetItem(DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData)));
+                        return ((Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>)(this.GetItem(DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData)));
                     }
                 }
             }
@@ -103,9 +103,9 @@ namespace LightSwitchApplication
                 /// The static definition of the AdventureWorks2012_VirtualDBData property.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public readonly static Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>.Entry AdventureWorks2012_VirtualDBData = new Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>.Entry("AdventureWorks2012_VirtualDBData", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>.Data>(_AdventureWorks2012_VirtualDBData_Stub));
+                public readonly static Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Entry AdventureWorks2012_VirtualDBData = new Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Entry("AdventureWorks2012_VirtualDBData", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data>(_AdventureWorks2012_VirtualDBData_Stub));
                 
-                private static void _AdventureWorks2012_VirtualDBData_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBDataService>.Data> c, DataWorkspace.DetailsClass d, object sf)
+                private static void _AdventureWorks2012_VirtualDBData_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data> c, DataWorkspace.DetailsClass d, object sf)
                 {
                     c(d, ref d._AdventureWorks2012_VirtualDBData, sf);
                 }
