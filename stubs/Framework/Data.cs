@@ -107,7 +107,13 @@ namespace Microsoft.LightSwitch.Framework.Base
         public TDetails Details { get; internal set; }
     }
 
-    public abstract class EntityObject<TEntity, TDetails> : ObjectWithDetails<TEntity, TDetails>, INotifyPropertyChanged
+    /// <summary>Lets the hosts reach a wrapper's implementation entity without its type arguments.</summary>
+    internal interface IEntityWrapper
+    {
+        IEntityImplementation Implementation { get; }
+    }
+
+    public abstract class EntityObject<TEntity, TDetails> : ObjectWithDetails<TEntity, TDetails>, INotifyPropertyChanged, IEntityWrapper
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>
     {
@@ -119,6 +125,11 @@ namespace Microsoft.LightSwitch.Framework.Base
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        IEntityImplementation IEntityWrapper.Implementation
+        {
+            get { return this.Details.Implementation; }
+        }
 
         internal void RaisePropertyChanged(string propertyName)
         {
