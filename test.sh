@@ -5,3 +5,4 @@ cd "$(dirname "$0")"
 dotnet build VirtualDB.slnx -nologo -v q
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mono "$runner" tests/Server.Tests/bin/Debug/net48/Server.Tests.dll
+mono "$runner" tests/Client.Tests/bin/Debug/net48/Client.Tests.dll

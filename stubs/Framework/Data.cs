@@ -97,6 +97,7 @@ namespace Microsoft.LightSwitch.Framework.Base
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.Composition.Hosting;
+    using System.Linq;
     using System.Reflection;
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Framework;
@@ -160,7 +161,19 @@ namespace Microsoft.LightSwitch.Framework.Base
         }
     }
 
-    public abstract class DataWorkspace<TDataWorkspace, TDetails> : ObjectWithDetails<TDataWorkspace, TDetails>
+    /// <summary>A data service property of a workspace.</summary>
+    internal interface IDataServiceMember
+    {
+        IDataService DataService { get; }
+    }
+
+    /// <summary>Lets a screen reach the data services of its workspace.</summary>
+    internal interface IDataWorkspaceHost
+    {
+        IEnumerable<IDataService> DataServices { get; }
+    }
+
+    public abstract class DataWorkspace<TDataWorkspace, TDetails> : ObjectWithDetails<TDataWorkspace, TDetails>, IDataWorkspaceHost
         where TDataWorkspace : DataWorkspace<TDataWorkspace, TDetails>
         where TDetails : DataWorkspaceDetails<TDataWorkspace, TDetails>
     {
@@ -169,6 +182,14 @@ namespace Microsoft.LightSwitch.Framework.Base
             var details = Activator.CreateInstance<TDetails>();
             details.Workspace = (TDataWorkspace)this;
             this.Details = details;
+        }
+
+        IEnumerable<IDataService> IDataWorkspaceHost.DataServices
+        {
+            get
+            {
+                return DetailsRegistry.Of<IDetailsEntry>(typeof(TDetails)).Select(e => e.GetMember(this.Details)).OfType<IDataServiceMember>().Select(m => m.DataService).ToList();
+            }
         }
     }
 

@@ -388,7 +388,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public sealed class DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService> : DetailsMember<TDetails, DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>>
+    public sealed class DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService> : DetailsMember<TDetails, DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>>, IDataServiceMember
         where TDataWorkspace : DataWorkspace<TDataWorkspace, TDetails>
         where TDetails : DataWorkspaceDetails<TDataWorkspace, TDetails>
         where TDataService : class, IDataService
@@ -414,6 +414,11 @@ namespace Microsoft.LightSwitch.Details.Framework
                 }
                 return this.dataService;
             }
+        }
+
+        IDataService IDataServiceMember.DataService
+        {
+            get { return this.DataService; }
         }
 
         public sealed class Entry : EntryBase

@@ -22,20 +22,6 @@ public class ServerDataTests
         return entity;
     }
 
-    private static long Count(string sql, object value)
-    {
-        var settings = System.Configuration.ConfigurationManager.ConnectionStrings["AdventureWorks2012_VirtualDBData"];
-        using (var connection = new NpgsqlConnection(settings.ConnectionString))
-        {
-            connection.Open();
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                command.Parameters.AddWithValue("v", value);
-                return Convert.ToInt64(command.ExecuteScalar());
-            }
-        }
-    }
-
     [Fact]
     public void ObjectContextAddsAndReadsBackWithNewIds()
     {
@@ -93,7 +79,7 @@ public class ServerDataTests
         data.SaveChanges();
 
         Assert.True(field.Id > 0);
-        Assert.Equal(1, Count("SELECT count(*) FROM \"Field\" WHERE \"Name\" = 'C' AND \"EntityId\" = @v", seeded.Id));
+        Assert.Equal(1, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"Name\" = 'C' AND \"EntityId\" = @v", seeded.Id));
         var reread = new DataWorkspace().AdventureWorks2012_VirtualDBData.Entities_Single(seeded.Id);
         Assert.Equal("Renamed" + seeded.Id, reread.Name);
         Assert.Equal(3, reread.Fields.Count());
@@ -108,7 +94,7 @@ public class ServerDataTests
         field.Entity = entity;
         data.SaveChanges();
 
-        Assert.Equal(entity.Id, Count("SELECT \"EntityId\" FROM \"Field\" WHERE \"Id\" = @v", field.Id));
+        Assert.Equal(entity.Id, Database.Scalar("SELECT \"EntityId\" FROM \"Field\" WHERE \"Id\" = @v", field.Id));
     }
 
     [Fact]
@@ -120,6 +106,6 @@ public class ServerDataTests
         var error = Assert.Throws<PostgresException>(() => data.SaveChanges());
         Assert.Equal("23502", error.SqlState);
         Assert.Equal(0, entity.Id);
-        Assert.Equal(0, Count("SELECT count(*) FROM \"Entity\" WHERE \"Schema\" = @v", schema));
+        Assert.Equal(0, Database.Scalar("SELECT count(*) FROM \"Entity\" WHERE \"Schema\" = @v", schema));
     }
 }

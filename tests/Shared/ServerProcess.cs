@@ -9,8 +9,7 @@ public sealed class ServerProcess : IDisposable
 
     public ServerProcess()
     {
-        var root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        var start = new ProcessStartInfo("mono", Path.Combine(root, "stubs/ServerStart/bin/Debug/net48/ServerStart.exe"))
+        var start = new ProcessStartInfo("mono", Path.Combine(Database.Root, "stubs/ServerStart/bin/Debug/net48/ServerStart.exe"))
         {
             UseShellExecute = false,
             RedirectStandardOutput = true,

@@ -6,6 +6,7 @@ namespace LightSwitchApplication.Implementation {
     using System.ComponentModel.Composition;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Base;
+    using Application = LightSwitchApplication.Application;
     
     /// <summary>Export the Module Factory with the Module Factory Attribute so that that LightSwitch Model can find and create instances of it.</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
