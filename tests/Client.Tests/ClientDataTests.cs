@@ -3,10 +3,11 @@ using System.Linq;
 using LightSwitchApplication;
 using Xunit;
 
-public class ClientDataTests : IClassFixture<ServerProcess>
+[Collection("Server start")]
+public class ClientDataTests
 {
     /// <summary>Stores an entity with two fields through a client workspace.</summary>
-    private static int Seed()
+    internal static int Seed()
     {
         var data = new DataWorkspace().AdventureWorks2012_VirtualDBData;
         var entity = new Entity(data.Entities) { Schema = "dbo", Name = "Client" + Guid.NewGuid().ToString("N"), Description = "first" };

@@ -4,7 +4,8 @@ using System.Net;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
-public class ServerStartTests : IClassFixture<ServerProcess>
+[Collection("Server start")]
+public class ServerStartTests
 {
     private static readonly string Service = ConfigurationManager.AppSettings["ListenAddress"] + "AdventureWorks2012_VirtualDBData.svc/";
 

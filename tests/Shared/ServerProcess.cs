@@ -2,6 +2,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 
+[Xunit.CollectionDefinition("Server start")]
+public sealed class ServerStartCollection : Xunit.ICollectionFixture<ServerProcess>
+{
+}
+
 /// <summary>The server start, run as its own process on the loopback address of its settings, as a user runs it.</summary>
 public sealed class ServerProcess : IDisposable
 {
