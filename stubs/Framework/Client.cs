@@ -76,15 +76,13 @@ namespace Microsoft.LightSwitch.Model
         IEnumerable<Stream> LoadModelFragments();
     }
 
+    /// <summary>Marks the model loader of a module; the shell loads every exported loader.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ModuleDefinitionLoaderAttribute : Attribute
     {
         public ModuleDefinitionLoaderAttribute(string moduleName)
         {
-            this.ModuleName = moduleName;
         }
-
-        public string ModuleName { get; private set; }
     }
 
     internal sealed class ModuleDefinition : IModuleDefinition
@@ -182,8 +180,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     public abstract class ApplicationDetails<TApplication, TDetails>
     {
-        public TApplication Application { get; internal set; }
-
         public abstract class Entry
         {
             internal Entry()
@@ -276,8 +272,6 @@ namespace Microsoft.LightSwitch.Framework.Client
     /// <summary>What the shell and the screens need of the running client application.</summary>
     internal interface IClientApplicationHost
     {
-        IApplicationDefinition Definition { get; }
-
         IScreenObject ActiveScreen { get; set; }
 
         object CreateDataWorkspaceObject();
@@ -294,25 +288,15 @@ namespace Microsoft.LightSwitch.Framework.Client
         where TApplication : ClientApplication<TApplication, TDetails>
         where TDetails : ClientApplicationDetails<TApplication, TDetails>
     {
-        private readonly IApplicationDefinition definition;
-
         internal ClientApplication(IApplicationDefinition applicationDefinition)
         {
-            this.definition = applicationDefinition;
-            var details = Activator.CreateInstance<TDetails>();
-            details.Application = (TApplication)this;
-            this.Details = details;
+            this.Details = Activator.CreateInstance<TDetails>();
             ClientApplications.Current = this;
         }
 
         public static TApplication Current
         {
             get { return (TApplication)ClientApplications.Current; }
-        }
-
-        IApplicationDefinition IClientApplicationHost.Definition
-        {
-            get { return this.definition; }
         }
 
         IScreenObject IClientApplicationHost.ActiveScreen { get; set; }
@@ -366,10 +350,7 @@ namespace Microsoft.LightSwitch.Framework.Client
     {
         protected ScreenObject(string screenId)
         {
-            this.ScreenId = screenId;
         }
-
-        internal string ScreenId { get; private set; }
 
         void IScreenDetailsHost.Activate()
         {
