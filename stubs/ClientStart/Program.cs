@@ -7,7 +7,7 @@
 //   select <row>                      selects an entity by its row; Fields load again
 //   set <Property> <value>            sets a property of the selected entity
 //   set field <row> <Property> <value> sets a property of one of its fields
-//   add entity <Schema> [<Name>]      adds an entity
+//   add entity <Schema> [<Name>]      adds an entity and selects it
 //   add field <Name> <DataType>       adds a field to the selected entity
 //   save                              saves the screen
 //   permissions                       lists the application permissions
@@ -127,7 +127,7 @@ namespace ClientStart
                     var data = ((DataWorkspace)((IScreenDetails)this.Screen.Details).DataWorkspace).AdventureWorks2012_VirtualDBData;
                     if (words[1] == "entity")
                     {
-                        new Entity(data.Entities) { Schema = words[2], Name = words.Length > 3 ? words[3] : null };
+                        this.Screen.Entities.SelectedItem = new Entity(data.Entities) { Schema = words[2], Name = words.Length > 3 ? words[3] : null };
                     }
                     else
                     {

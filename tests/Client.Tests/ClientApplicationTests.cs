@@ -55,10 +55,13 @@ public class ClientApplicationTests
         Assert.Contains(" Typed varchar", reopened.Substring(reopened.LastIndexOf("Fields:")));
 
         var schema = "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        var refused = Session("open 1", "add entity " + schema, "save");
+        var refused = Session("open 1", "select " + row, "add entity " + schema, "save", "set Name Contact", "add field Email nvarchar", "save", "show");
         Assert.Contains("Error: ", refused);
         Assert.Contains("not-null", refused);
-        Assert.Equal(0, Database.Scalar("SELECT count(*) FROM \"Entity\" WHERE \"Schema\" = @v", schema));
+        Assert.Equal(1, Database.Scalar("SELECT count(*) FROM \"Entity\" e JOIN \"Field\" f ON f.\"EntityId\" = e.\"Id\" AND f.\"Name\" = 'Email' WHERE e.\"Schema\" = @v AND e.\"Name\" = 'Contact'", schema));
+        Assert.Equal(0, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"Name\" = 'Email' AND \"EntityId\" = @v", id));
+        Assert.Matches(@"\d+\* \[\d+\] " + schema + @"\.Contact", refused);
+        Assert.Matches(@"\[" + id + @"\] dbo\.Client\w+ - typed", refused);
     }
 
     [Fact]
