@@ -8,8 +8,8 @@
 //   set <Property> <value>            sets a property of the selected entity
 //   set field <row> <Property> <value> sets a property of one of its fields
 //   add entity <Schema> [<Name>]      adds an entity and selects it
-//   add field <Name> <DataType>       adds a field to the selected entity
-//   save                              saves the screen
+//   add field <Name> <DataType>       adds a field to the selected entity; with none selected, an error
+//   save                              saves the screen, each row by itself
 //   permissions                       lists the application permissions
 //   quit                              closes the screen and ends
 namespace ClientStart
@@ -125,13 +125,17 @@ namespace ClientStart
                     break;
                 case "add":
                     var data = ((DataWorkspace)((IScreenDetails)this.Screen.Details).DataWorkspace).AdventureWorks2012_VirtualDBData;
+                    // The words are read before the row is made, so a command missing one leaves nothing to save.
                     if (words[1] == "entity")
                     {
-                        this.Screen.Entities.SelectedItem = new Entity(data.Entities) { Schema = words[2], Name = words.Length > 3 ? words[3] : null };
+                        var schema = words[2];
+                        this.Screen.Entities.SelectedItem = new Entity(data.Entities) { Schema = schema, Name = words.Length > 3 ? words[3] : null };
                     }
                     else
                     {
-                        new Field(data.Fields) { Name = words[2], DataType = words[3] }.Entity = this.Screen.Entities.SelectedItem;
+                        var entity = this.Screen.Entities.SelectedItem ?? throw new InvalidOperationException("Select an entity before adding a field.");
+                        var dataType = words[3];
+                        new Field(data.Fields) { Name = words[2], DataType = dataType }.Entity = entity;
                     }
                     this.output.WriteLine("Added " + words[1]);
                     break;

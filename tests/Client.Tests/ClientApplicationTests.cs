@@ -62,6 +62,12 @@ public class ClientApplicationTests
         Assert.Equal(0, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"Name\" = 'Email' AND \"EntityId\" = @v", id));
         Assert.Matches(@"\d+\* \[\d+\] " + schema + @"\.Contact", refused);
         Assert.Matches(@"\[" + id + @"\] dbo\.Client\w+ - typed", refused);
+
+        var mistakes = Session("open 1", "add field Code int", "add entity", "select " + row, "add field Code", "set Description fixed", "save", "show");
+        Assert.Equal(3, mistakes.Split('\n').Count(line => line.StartsWith("Error: ")));
+        Assert.Contains("Saved", mistakes);
+        Assert.Equal(1, Database.Scalar("SELECT count(*) FROM \"Entity\" WHERE \"Id\" = @v AND \"Description\" = 'fixed'", id));
+        Assert.Equal(0, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"Name\" = 'Code' AND \"EntityId\" = @v", id));
     }
 
     [Fact]
