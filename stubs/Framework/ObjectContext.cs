@@ -312,11 +312,15 @@ namespace System.Data.Objects.DataClasses
 
             set
             {
+                // The old value is read first, so that its collection lets go of the owner; a reference to an
+                // entity not saved yet marks the owner changed, so that the save sets its foreign key.
+                if (!this.IsLoaded) this.Load();
                 this.FixCollection(false);
                 this.value = value;
                 this.IsLoaded = true;
                 this.FixCollection(true);
                 if (value != null && value.State != EntityState.Added) this.SetForeignKey();
+                else if (value != null && this.Owner.State == EntityState.Unchanged) this.Owner.State = EntityState.Modified;
             }
         }
 

@@ -69,7 +69,7 @@ namespace ServerStart
             status = 404;
             var segments = request.Url.AbsolutePath.Trim('/').Split('/');
             var match = segments.Length > 1 ? SetAndKey.Match(segments[1]) : Match.Empty;
-            if (!match.Success || segments.Length > 3 || !segments[0].EndsWith(".svc") || !services.Contains(segments[0].Substring(0, segments[0].Length - 4)))
+            if (!match.Success || segments.Length > 3 || (segments.Length == 3 && !match.Groups[2].Success) || !segments[0].EndsWith(".svc") || !services.Contains(segments[0].Substring(0, segments[0].Length - 4)))
             {
                 return Error("No such resource.");
             }

@@ -47,12 +47,14 @@ public class ClientDataTests
         var entity = new Entity(data.Entities) { Schema = "dbo", Name = "Added" + Guid.NewGuid().ToString("N") };
         new Field(data.Fields) { Name = "X", DataType = "int" }.Entity = entity;
         new Field(data.Fields) { Name = "Y", DataType = "int" }.Entity = entity;
+        data.Entities_Single(id).Fields.Single(f => f.Name == "A").Entity = entity;
         data.SaveChanges();
 
         var reread = new DataWorkspace().AdventureWorks2012_VirtualDBData;
         Assert.Equal("second", reread.Entities_Single(id).Description);
-        Assert.Equal(new[] { "X", "Y" }, reread.Entities_Single(entity.Id).Fields.Select(f => f.Name).OrderBy(n => n));
-        Assert.Equal(2, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"EntityId\" = @v", entity.Id));
+        Assert.Equal(new[] { "A", "X", "Y" }, reread.Entities_Single(entity.Id).Fields.Select(f => f.Name).OrderBy(n => n));
+        Assert.Equal(3, Database.Scalar("SELECT count(*) FROM \"Field\" WHERE \"EntityId\" = @v", entity.Id));
+        Assert.Equal(new[] { "B" }, data.Entities_Single(id).Fields.Select(f => f.Name));
     }
 
     [Fact]

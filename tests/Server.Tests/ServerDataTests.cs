@@ -88,13 +88,18 @@ public class ServerDataTests
     [Fact]
     public void NewEntityAndItsFieldAreSavedTogether()
     {
+        var seeded = Seed();
         var data = new DataWorkspace().AdventureWorks2012_VirtualDBData;
         var entity = new Entity(data.Entities) { Schema = "dbo", Name = "New" + Guid.NewGuid().ToString("N") };
         var field = new Field(data.Fields) { Name = "Id", DataType = "int" };
         field.Entity = entity;
+        var moved = data.Entities_Single(seeded.Id).Fields.Single(f => f.Name == "A");
+        moved.Entity = entity;
         data.SaveChanges();
 
         Assert.Equal(entity.Id, Database.Scalar("SELECT \"EntityId\" FROM \"Field\" WHERE \"Id\" = @v", field.Id));
+        Assert.Equal(entity.Id, Database.Scalar("SELECT \"EntityId\" FROM \"Field\" WHERE \"Id\" = @v", moved.Id));
+        Assert.Equal(new[] { "B" }, data.Entities_Single(seeded.Id).Fields.Select(f => f.Name));
     }
 
     [Fact]

@@ -41,6 +41,7 @@ public class ServerStartTests
         Assert.Equal("Code", (string)Assert.Single(fields)["Name"]);
         Assert.Equal(id, (int)Send("GET", "Fields(" + field["Id"] + ")/Entity")["Id"]);
         Assert.Equal(HttpStatusCode.NotFound, Status(() => Send("GET", "Entities(" + int.MaxValue + ")")));
+        Assert.Equal(HttpStatusCode.NotFound, Status(() => Send("GET", "Entities/Fields")));
     }
 
     [Fact]
