@@ -126,8 +126,8 @@ namespace LightSwitchApplication
             /// </summary>
             static DetailsClass()
             {
-                var a = AdventureWorks2012_VirtualDBData.DetailsClass.MethodSetProperties.Entities_Single;
-                var c = AdventureWorks2012_VirtualDBData.DetailsClass.PropertySetProperties.Entities;
+                var initializeMethodEntry = AdventureWorks2012_VirtualDBData.DetailsClass.MethodSetProperties.Entities_Single;
+                var initializePropertyEntry = AdventureWorks2012_VirtualDBData.DetailsClass.PropertySetProperties.Entities;
             }
             
             public DetailsClass() : 

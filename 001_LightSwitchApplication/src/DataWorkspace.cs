@@ -39,7 +39,7 @@ namespace LightSwitchApplication
             /// </summary>
             static DetailsClass()
             {
-                var a = DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData;
+                var initializeEntry = DataWorkspace.DetailsClass.PropertySetProperties.AdventureWorks2012_VirtualDBData;
             }
             
             public DetailsClass() : 

@@ -186,7 +186,7 @@ namespace LightSwitchApplication
             /// </summary>
             static DetailsClass()
             {
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Entity, Entity.DetailsClass, int>.Entry __EntityProperty0 = PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Entity, Entity.DetailsClass, int>.Entry initializeEntry = PropertySetProperties.Id;
             }
             
             /// <summary>

@@ -198,9 +198,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data>(_Entities_Single_Stub)
                         );
 
-                private static void _Entities_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Entities_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Entities_Single, stub);
+                    callback(details, ref details._Entities_Single, callbackState);
                 }
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -209,9 +209,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data>(_Entities_SingleOrDefault_Stub)
                         );
 
-                private static void _Entities_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Entities_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Entities_SingleOrDefault, stub);
+                    callback(details, ref details._Entities_SingleOrDefault, callbackState);
                 }
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -220,9 +220,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data>(_Fields_Single_Stub)
                         );
 
-                private static void _Fields_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Fields_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Fields_Single, stub);
+                    callback(details, ref details._Fields_Single, callbackState);
                 }
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -231,9 +231,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data>(_Fields_SingleOrDefault_Stub)
                         );
 
-                private static void _Fields_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Fields_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Fields_SingleOrDefault, stub);
+                    callback(details, ref details._Fields_SingleOrDefault, callbackState);
                 }
             }
 
@@ -248,9 +248,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data>(_Entities_Stub)
                         );
 
-                private static void _Entities_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Entities_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Entity>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Entities, stub);
+                    callback(details, ref details._Entities, callbackState);
                 }
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -259,9 +259,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data>(_Fields_Stub)
                         );
 
-                private static void _Fields_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object stub)
+                private static void _Fields_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<AdventureWorks2012_VirtualDBData.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<AdventureWorks2012_VirtualDBData, AdventureWorks2012_VirtualDBData.DetailsClass, LightSwitchApplication.Field>.Data> callback, AdventureWorks2012_VirtualDBData.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._Fields, stub);
+                    callback(details, ref details._Fields, callbackState);
                 }
             }
         }

@@ -85,8 +85,8 @@ namespace LightSwitchApplication
                 LightSwitchApplication.Application.DetailsClass.__ApplicationEntry = new Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(__Application_Initialized, __Application_LoggedIn);
 
                 // Commands
-                Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand <LightSwitchApplication.Application,LightSwitchApplication.Application.DetailsClass>.Entry _ = LightSwitchApplication.Application.DetailsClass.CommandSetProperties.ShowEntitiesListDetail;
-                Microsoft.LightSwitch.Details.Framework.ApplicationMethod <LightSwitchApplication.Application,LightSwitchApplication.Application.DetailsClass>.Entry __ = LightSwitchApplication.Application.DetailsClass.MethodSetProperties.ShowEntitiesListDetail;
+                Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand <LightSwitchApplication.Application,LightSwitchApplication.Application.DetailsClass>.Entry initializeCommandEntry = LightSwitchApplication.Application.DetailsClass.CommandSetProperties.ShowEntitiesListDetail;
+                Microsoft.LightSwitch.Details.Framework.ApplicationMethod <LightSwitchApplication.Application,LightSwitchApplication.Application.DetailsClass>.Entry initializeMethodEntry = LightSwitchApplication.Application.DetailsClass.MethodSetProperties.ShowEntitiesListDetail;
             }
 
             private static void __Application_Initialized(LightSwitchApplication.Application application)
@@ -231,7 +231,7 @@ namespace LightSwitchApplication
                 {
                     c(d, ref d._ShowEntitiesListDetailMethod, sf);
                 }
-                private static System.Func<Microsoft.LightSwitch.Client.IScreenObject> o;
+                private static System.Func<Microsoft.LightSwitch.Client.IScreenObject> _EntitiesListDetailFactory;
 
                 private static System.Exception _ShowEntitiesListDetail_CanInvoke(LightSwitchApplication.Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
@@ -243,7 +243,7 @@ namespace LightSwitchApplication
                     bool handled = false;
                     if (!handled)
                     {
-                        d.ShowScreen("LightSwitchApplication.VirtualDB_Manager.DesktopClient:EntitiesListDetail", o ?? (o = () => LightSwitchApplication.EntitiesListDetail.CreateInstance()), args);
+                        d.ShowScreen("LightSwitchApplication.VirtualDB_Manager.DesktopClient:EntitiesListDetail", _EntitiesListDetailFactory ?? (_EntitiesListDetailFactory = () => LightSwitchApplication.EntitiesListDetail.CreateInstance()), args);
                     }
                 }
 

@@ -91,9 +91,9 @@ namespace LightSwitchApplication
                             new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data>(_AdventureWorks2012_VirtualDBData_Stub)
                         );
 
-                private static void _AdventureWorks2012_VirtualDBData_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data> callback, DataWorkspace.DetailsClass details, object stub)
+                private static void _AdventureWorks2012_VirtualDBData_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DataWorkspace.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, AdventureWorks2012_VirtualDBData>.Data> callback, DataWorkspace.DetailsClass details, object callbackState)
                 {
-                    callback(details, ref details._AdventureWorks2012_VirtualDBData, stub);
+                    callback(details, ref details._AdventureWorks2012_VirtualDBData, callbackState);
                 }
             }
         }

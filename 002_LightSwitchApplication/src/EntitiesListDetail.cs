@@ -89,7 +89,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __EntitiesListDetailEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<EntitiesListDetail, EntitiesListDetail.DetailsClass>.Entry(new System.Action<EntitiesListDetail, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService>>(__EntitiesListDetail_InvokeInitializeDataWorkspace), new System.Func<EntitiesListDetail, bool>(__EntitiesListDetail_InvokeSavingEvent), new System.Action<EntitiesListDetail>(__EntitiesListDetail_InvokeSavedEvent), new System.Func<EntitiesListDetail, bool>(__EntitiesListDetail_InvokeClosingEvent), new System.Action<EntitiesListDetail>(__EntitiesListDetail_InvokeCreated), new System.Action<EntitiesListDetail>(__EntitiesListDetail_InvokeActivated), new System.Func<EntitiesListDetail, System.Exception, bool>(__EntitiesListDetail_InvokeSaveErrorEvent));
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EntitiesListDetail, EntitiesListDetail.DetailsClass, LightSwitchApplication.Entity>.Entry write_entry_0 = EntitiesListDetail.DetailsClass.PropertySetProperties.Entities;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EntitiesListDetail, EntitiesListDetail.DetailsClass, LightSwitchApplication.Entity>.Entry initializeEntry = EntitiesListDetail.DetailsClass.PropertySetProperties.Entities;
             }
             
             private static void __EntitiesListDetail_InvokeInitializeDataWorkspace(EntitiesListDetail s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -181,7 +181,7 @@ namespace LightSwitchApplication
                 // all five property entries exist before any DetailsClass instance or
                 // EntityDetails call needs them. Removing the read leaves their creation to the
                 // first access from elsewhere.
-                var _P = LightSwitchApplication.Entity.DetailsClass.PropertySetProperties.Id;
+                var initializeEntry = LightSwitchApplication.Entity.DetailsClass.PropertySetProperties.Id;
             }
             
             private static LightSwitchApplication.Entity __Entity_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Entity> es)
