@@ -57,9 +57,8 @@ namespace LightSwitchApplication
             {
                 // The workspace is reached only through the chain Details, EntitySet, DataService,
                 // DataWorkspace, so it depends on the entity already being attached to an entity
-                // set. The casts assume those concrete details types and throw
-                // InvalidCastException if another implementation is supplied.
-                return (global::LightSwitchApplication.DataWorkspace)((global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Field>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass>)this.Details).EntitySet.Details).DataService.Details.DataWorkspace;
+                // set.
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -214,7 +213,7 @@ namespace LightSwitchApplication
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static readonly global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass>.Entry __FieldEntry =
-                new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass>.Entry((global::System.Func<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Field>, global::LightSwitchApplication.Field>)__Field_CreateNew, (global::System.Action<global::LightSwitchApplication.Field>)__Field_Created, (global::System.Func<global::LightSwitchApplication.Field, bool>)__Field_AllowSaveWithErrors);
+                new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass>.Entry(__Field_CreateNew, __Field_Created, __Field_AllowSaveWithErrors);
 
             /// <summary>
             /// Storage for the Id property.
@@ -779,9 +778,8 @@ namespace LightSwitchApplication
                 private static void _Entity_SetImplementationValue(global::LightSwitchApplication.Field.DetailsClass d, global::LightSwitchApplication.Entity v)
                 {
                     // The lambda writes the implementation side of the reference into the
-                    // IImplementation. The value is passed through the EntityObject base type so
-                    // the helper can get at its implementation; a null value clears the reference.
-                    d.SetImplementationValue(Entity, ref d._Entity, (global::LightSwitchApplication.Field.DetailsClass.IImplementation i, global::Microsoft.LightSwitch.Internal.IEntityImplementation ev) => i.Entity = ev, (global::Microsoft.LightSwitch.Framework.Base.EntityObject<global::LightSwitchApplication.Entity, global::LightSwitchApplication.Entity.DetailsClass>)v);
+                    // IImplementation; a null value clears the reference.
+                    d.SetImplementationValue(Entity, ref d._Entity, (global::LightSwitchApplication.Field.DetailsClass.IImplementation i, global::Microsoft.LightSwitch.Internal.IEntityImplementation ev) => i.Entity = ev, v);
                 }
 
                 /// <summary>
@@ -810,11 +808,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, int>.Entry(
                         "Id",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, int>.Data>(_Id_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_Id_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_Id_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, int>)_Id_GetImplementationValue,
+                        _Id_ComputeIsReadOnly,
+                        _Id_Validate,
+                        _Id_GetImplementationValue,
                         null,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_Id_OnValueChanged);
+                        _Id_OnValueChanged);
 
                 /// <summary>
                 /// Name property default entry.
@@ -824,11 +822,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Entry(
                         "Name",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Data>(_Name_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_Name_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_Name_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, string>)_Name_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, string>)_Name_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_Name_OnValueChanged);
+                        _Name_ComputeIsReadOnly,
+                        _Name_Validate,
+                        _Name_GetImplementationValue,
+                        _Name_SetImplementationValue,
+                        _Name_OnValueChanged);
 
                 /// <summary>
                 /// DataType property default entry.
@@ -838,11 +836,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Entry(
                         "DataType",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Data>(_DataType_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_DataType_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_DataType_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, string>)_DataType_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, string>)_DataType_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_DataType_OnValueChanged);
+                        _DataType_ComputeIsReadOnly,
+                        _DataType_Validate,
+                        _DataType_GetImplementationValue,
+                        _DataType_SetImplementationValue,
+                        _DataType_OnValueChanged);
 
                 /// <summary>
                 /// Description property default entry.
@@ -852,11 +850,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Entry(
                         "Description",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, string>.Data>(_Description_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_Description_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_Description_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, string>)_Description_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, string>)_Description_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_Description_OnValueChanged);
+                        _Description_ComputeIsReadOnly,
+                        _Description_Validate,
+                        _Description_GetImplementationValue,
+                        _Description_SetImplementationValue,
+                        _Description_OnValueChanged);
 
                 /// <summary>
                 /// SortOrder property default entry.
@@ -866,11 +864,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, byte?>.Entry(
                         "SortOrder",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, byte?>.Data>(_SortOrder_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_SortOrder_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_SortOrder_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, byte?>)_SortOrder_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, byte?>)_SortOrder_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_SortOrder_OnValueChanged);
+                        _SortOrder_ComputeIsReadOnly,
+                        _SortOrder_Validate,
+                        _SortOrder_GetImplementationValue,
+                        _SortOrder_SetImplementationValue,
+                        _SortOrder_OnValueChanged);
 
                 /// <summary>
                 /// Nullable property default entry.
@@ -880,11 +878,11 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, bool?>.Entry(
                         "Nullable",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, bool?>.Data>(_Nullable_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_Nullable_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_Nullable_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, bool?>)_Nullable_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, bool?>)_Nullable_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_Nullable_OnValueChanged);
+                        _Nullable_ComputeIsReadOnly,
+                        _Nullable_Validate,
+                        _Nullable_GetImplementationValue,
+                        _Nullable_SetImplementationValue,
+                        _Nullable_OnValueChanged);
 
                 /// <summary>
                 /// Entity property default entry.
@@ -894,13 +892,13 @@ namespace LightSwitchApplication
                     new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, global::LightSwitchApplication.Entity>.Entry(
                         "Entity",
                         new global::Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<global::LightSwitchApplication.Field, global::LightSwitchApplication.Field.DetailsClass, global::LightSwitchApplication.Entity>.Data>(_Entity_Stub),
-                        (global::System.Func<global::LightSwitchApplication.Field, bool>)_Entity_ComputeIsReadOnly,
-                        (global::System.Action<global::LightSwitchApplication.Field, global::Microsoft.LightSwitch.EntityValidationResultsBuilder>)_Entity_Validate,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, global::Microsoft.LightSwitch.Internal.IEntityImplementation>)_Entity_GetCoreImplementationValue,
-                        (global::System.Func<global::LightSwitchApplication.Field.DetailsClass, global::LightSwitchApplication.Entity>)_Entity_GetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass, global::LightSwitchApplication.Entity>)_Entity_SetImplementationValue,
-                        (global::System.Action<global::LightSwitchApplication.Field.DetailsClass>)_Entity_Refresh,
-                        (global::System.Action<global::LightSwitchApplication.Field>)_Entity_OnValueChanged);
+                        _Entity_ComputeIsReadOnly,
+                        _Entity_Validate,
+                        _Entity_GetCoreImplementationValue,
+                        _Entity_GetImplementationValue,
+                        _Entity_SetImplementationValue,
+                        _Entity_Refresh,
+                        _Entity_OnValueChanged);
             }
 
             #endregion
