@@ -10,7 +10,7 @@ public static class Database
 
     public static long Scalar(string sql, object value)
     {
-        var map = new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(Root, "001_LightSwitchApplication/App.config") };
+        var map = new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(Root, "LightSwitchApplication.Server/App.config") };
         var settings = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["AdventureWorks2012_VirtualDBData"];
         using (var connection = new NpgsqlConnection(settings.ConnectionString))
         {
